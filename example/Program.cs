@@ -1,0 +1,22 @@
+using System;
+
+namespace ZalleDor
+{
+	class Program
+	{
+		// Usage: example <this program's settings folder> <call>...
+		static void Main(string[] args)
+		{
+			MainWorker.userPathSettings = args[0];
+			WatchList.OpenWatchListFile();
+
+			for (int i = 1; i < args.Length; i++)
+			{
+				if (WatchList.SearchWatchListBool(args[i]) == true)
+					Console.WriteLine(args[i] + ": on the watch list: " + WatchList.SearchWatchList(args[i]));
+				else
+					Console.WriteLine(args[i] + ": not on the watch list");
+			}
+		}
+	}
+}
