@@ -53,14 +53,12 @@ namespace ZalleDor
 		#region Search Watch List 
 		public static string SearchWatchList( string Callsign )
 		{
-			VariablesWatchListRecords aaa = new VariablesWatchListRecords();
-
 			// Match is exact and case-sensitive; the first matching record wins when a call
 			// appears twice.
-			aaa = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign );
+			VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign );
 
-			if (aaa != null)
-				return aaa.Description;
+			if (record != null)
+				return record.Description;
 			else
 				return "";
 		}
