@@ -31,13 +31,13 @@ namespace ZalleDor
 
 					foreach (string s in InputFile)
 					{
-						VariablesWatchListRecords var = new VariablesWatchListRecords();
+						VariablesWatchListRecords record = new VariablesWatchListRecords();
 						List<string> ParsedS = StringFunctions.ParseCommaDelimitedData(s);
 						// Each line needs at least two comma-separated fields; a shorter line
 						// throws and stops loading, leaving only the records read so far.
-						var.Call = ParsedS[0];
-						var.Description = ParsedS[1];
-						WatchListRecords.WatchlistRecords.Add(var);
+						record.Call = ParsedS[0];
+						record.Description = ParsedS[1];
+						WatchListRecords.WatchlistRecords.Add(record);
 					}
 
 				}
